@@ -1,0 +1,23 @@
+namespace NorretorExcelAddIn.NorretorImportExport
+{
+    ///<remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.branonor.com/NorretorTest/Services/v2.2/")]
+    public partial class Project_AddCustomListValueResponseBody
+    {
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public RemoteCustomListValue Project_AddCustomListValueResult;
+        
+        public Project_AddCustomListValueResponseBody()
+        {
+        }
+        
+        public Project_AddCustomListValueResponseBody(RemoteCustomListValue Project_AddCustomListValueResult)
+        {
+            this.Project_AddCustomListValueResult = Project_AddCustomListValueResult;
+        }
+    }
+}

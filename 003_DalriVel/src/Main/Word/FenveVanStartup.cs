@@ -1,0 +1,36 @@
+using System;
+using System.Xml.Serialization;
+using System.Windows.Forms;
+
+using Microsoft.Office.Tools.Word.Extensions;
+using Word = Microsoft.Office.Interop.Word;
+using Office = Microsoft.Office.Core;
+using Microsoft.Office.Tools.Word;
+
+namespace DalriVel
+{
+    /// <summary>
+    /// Custom event for import or export errors
+    /// </summary>
+    public class ImportExportErrorArgs : EventArgs
+    {
+        public ImportExportErrorArgs(string message)
+        {
+            this.Message = message;
+        }
+
+        public String Message { get; set; }
+    }
+
+    /// <summary>
+    /// Custom event for successful import
+    /// </summary>
+    public class ImportExportCompletedArgs : EventArgs
+    {
+        public ImportExportCompletedArgs(int rowCount)
+        {
+            this.RowCount = rowCount;
+        }
+        public int RowCount { get; set; }
+    }
+}
