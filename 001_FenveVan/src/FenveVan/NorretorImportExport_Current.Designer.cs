@@ -2,8 +2,6 @@ namespace FenveVan.NorretorImportExport {
     using System;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class SoapServiceClient : System.ServiceModel.ClientBase<FenveVan.NorretorImportExport.ISoapService>, FenveVan.NorretorImportExport.ISoapService {
         
         public event System.EventHandler<FenveVan.NorretorImportExport.TestCase_RetrieveCompletedEventArgs> TestCase_RetrieveCompleted;

@@ -427,9 +427,9 @@ namespace FenveVan.NorretorImportExport {
         }
         
         private void OnAutomationHost_RetrieveByIdCompleted(object state) {
-            if ((this.AutomationHost_RetrieveByIdCompleted != null)) {
+            if ((this.automationHost_RetrieveByIdCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<ISoapService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISoapService>.InvokeAsyncCompletedEventArgs)(state));
-                this.AutomationHost_RetrieveByIdCompleted(this, new AutomationHost_RetrieveByIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.automationHost_RetrieveByIdCompletedHandler(this, new AutomationHost_RetrieveByIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -477,9 +477,9 @@ namespace FenveVan.NorretorImportExport {
         }
         
         private void OnAutomationHost_RetrieveByTokenCompleted(object state) {
-            if ((this.AutomationHost_RetrieveByTokenCompleted != null)) {
+            if ((this.automationHost_RetrieveByTokenCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<ISoapService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISoapService>.InvokeAsyncCompletedEventArgs)(state));
-                this.AutomationHost_RetrieveByTokenCompleted(this, new AutomationHost_RetrieveByTokenCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.automationHost_RetrieveByTokenCompletedHandler(this, new AutomationHost_RetrieveByTokenCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -527,9 +527,9 @@ namespace FenveVan.NorretorImportExport {
         }
         
         private void OnAutomationHost_CreateCompleted(object state) {
-            if ((this.AutomationHost_CreateCompleted != null)) {
+            if ((this.automationHost_CreateCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<ISoapService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISoapService>.InvokeAsyncCompletedEventArgs)(state));
-                this.AutomationHost_CreateCompleted(this, new AutomationHost_CreateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.automationHost_CreateCompletedHandler(this, new AutomationHost_CreateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

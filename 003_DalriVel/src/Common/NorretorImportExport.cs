@@ -1,4 +1,4 @@
-namespace DalriVel.NorretorImportExport {
+namespace FenveVan.NorretorImportExport {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]

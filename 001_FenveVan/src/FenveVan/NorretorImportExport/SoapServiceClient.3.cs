@@ -1,14 +1,12 @@
 namespace FenveVan.NorretorImportExport {
     using System;
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class SoapServiceClient : System.ServiceModel.ClientBase<FenveVan.NorretorImportExport.ISoapService>, FenveVan.NorretorImportExport.ISoapService {
         
         private void OnTestSet_RetrieveTestCaseMappingCompleted(object state) {
-            if ((this.TestSet_RetrieveTestCaseMappingCompleted != null)) {
+            if ((this.testSet_RetrieveTestCaseMappingCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<FenveVan.NorretorImportExport.ISoapService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<FenveVan.NorretorImportExport.ISoapService>.InvokeAsyncCompletedEventArgs)(state));
-                this.TestSet_RetrieveTestCaseMappingCompleted(this, new TestSet_RetrieveTestCaseMappingCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.testSet_RetrieveTestCaseMappingCompletedHandler(this, new TestSet_RetrieveTestCaseMappingCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -56,9 +54,9 @@ namespace FenveVan.NorretorImportExport {
         }
         
         private void OnTestSet_CreateCompleted(object state) {
-            if ((this.TestSet_CreateCompleted != null)) {
+            if ((this.testSet_CreateCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<FenveVan.NorretorImportExport.ISoapService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<FenveVan.NorretorImportExport.ISoapService>.InvokeAsyncCompletedEventArgs)(state));
-                this.TestSet_CreateCompleted(this, new TestSet_CreateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.testSet_CreateCompletedHandler(this, new TestSet_CreateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -106,9 +104,9 @@ namespace FenveVan.NorretorImportExport {
         }
         
         private void OnTestSet_CreateFolderCompleted(object state) {
-            if ((this.TestSet_CreateFolderCompleted != null)) {
+            if ((this.testSet_CreateFolderCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<FenveVan.NorretorImportExport.ISoapService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<FenveVan.NorretorImportExport.ISoapService>.InvokeAsyncCompletedEventArgs)(state));
-                this.TestSet_CreateFolderCompleted(this, new TestSet_CreateFolderCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.testSet_CreateFolderCompletedHandler(this, new TestSet_CreateFolderCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -157,9 +155,9 @@ namespace FenveVan.NorretorImportExport {
         }
         
         private void OnTestSet_CountCompleted(object state) {
-            if ((this.TestSet_CountCompleted != null)) {
+            if ((this.testSet_CountCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<FenveVan.NorretorImportExport.ISoapService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<FenveVan.NorretorImportExport.ISoapService>.InvokeAsyncCompletedEventArgs)(state));
-                this.TestSet_CountCompleted(this, new TestSet_CountCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.testSet_CountCompletedHandler(this, new TestSet_CountCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -210,9 +208,9 @@ namespace FenveVan.NorretorImportExport {
         }
         
         private void OnTestSet_CountForFolderCompleted(object state) {
-            if ((this.TestSet_CountForFolderCompleted != null)) {
+            if ((this.testSet_CountForFolderCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<FenveVan.NorretorImportExport.ISoapService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<FenveVan.NorretorImportExport.ISoapService>.InvokeAsyncCompletedEventArgs)(state));
-                this.TestSet_CountForFolderCompleted(this, new TestSet_CountForFolderCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.testSet_CountForFolderCompletedHandler(this, new TestSet_CountForFolderCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -266,9 +264,9 @@ namespace FenveVan.NorretorImportExport {
         }
         
         private void OnTestSet_RetrieveCompleted(object state) {
-            if ((this.TestSet_RetrieveCompleted != null)) {
+            if ((this.testSet_RetrieveCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<FenveVan.NorretorImportExport.ISoapService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<FenveVan.NorretorImportExport.ISoapService>.InvokeAsyncCompletedEventArgs)(state));
-                this.TestSet_RetrieveCompleted(this, new TestSet_RetrieveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.testSet_RetrieveCompletedHandler(this, new TestSet_RetrieveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -325,9 +323,9 @@ namespace FenveVan.NorretorImportExport {
         }
         
         private void OnTestSet_RetrieveByFolderCompleted(object state) {
-            if ((this.TestSet_RetrieveByFolderCompleted != null)) {
+            if ((this.testSet_RetrieveByFolderCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<FenveVan.NorretorImportExport.ISoapService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<FenveVan.NorretorImportExport.ISoapService>.InvokeAsyncCompletedEventArgs)(state));
-                this.TestSet_RetrieveByFolderCompleted(this, new TestSet_RetrieveByFolderCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.testSet_RetrieveByFolderCompletedHandler(this, new TestSet_RetrieveByFolderCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -1,112 +1,110 @@
 namespace FenveVan.NorretorImportExport {
     using System;
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class SoapServiceClient : System.ServiceModel.ClientBase<ISoapService>, ISoapService {
         public event System.EventHandler<TestRun_CreateForAutomatedTestSetCompletedEventArgs> TestRun_CreateForAutomatedTestSetCompleted {
-            add { ga += value; }
-            remove { ga -= value; }
+            add { testRun_CreateForAutomatedTestSetCompletedHandler += value; }
+            remove { testRun_CreateForAutomatedTestSetCompletedHandler -= value; }
         }
         
         public event System.EventHandler<TestRun_RecordAutomated1CompletedEventArgs> TestRun_RecordAutomated1Completed {
-            add { gb += value; }
-            remove { gb -= value; }
+            add { testRun_RecordAutomated1CompletedHandler += value; }
+            remove { testRun_RecordAutomated1CompletedHandler -= value; }
         }
         
         public event System.EventHandler<TestRun_RecordAutomated2CompletedEventArgs> TestRun_RecordAutomated2Completed {
-            add { gc += value; }
-            remove { gc -= value; }
+            add { testRun_RecordAutomated2CompletedHandler += value; }
+            remove { testRun_RecordAutomated2CompletedHandler -= value; }
         }
         
         public event System.EventHandler<TestRun_RecordAutomated3CompletedEventArgs> TestRun_RecordAutomated3Completed {
-            add { gd += value; }
-            remove { gd -= value; }
+            add { testRun_RecordAutomated3CompletedHandler += value; }
+            remove { testRun_RecordAutomated3CompletedHandler -= value; }
         }
         
         public event System.EventHandler<TestRun_RetrieveCompletedEventArgs> TestRun_RetrieveCompleted {
-            add { ge += value; }
-            remove { ge -= value; }
+            add { testRun_RetrieveCompletedHandler += value; }
+            remove { testRun_RetrieveCompletedHandler -= value; }
         }
         
         public event System.EventHandler<TestRun_RetrieveManualCompletedEventArgs> TestRun_RetrieveManualCompleted {
-            add { gf += value; }
-            remove { gf -= value; }
+            add { testRun_RetrieveManualCompletedHandler += value; }
+            remove { testRun_RetrieveManualCompletedHandler -= value; }
         }
         
         public event System.EventHandler<TestRun_RetrieveAutomatedCompletedEventArgs> TestRun_RetrieveAutomatedCompleted {
-            add { gg += value; }
-            remove { gg -= value; }
+            add { testRun_RetrieveAutomatedCompletedHandler += value; }
+            remove { testRun_RetrieveAutomatedCompletedHandler -= value; }
         }
         
         public event System.EventHandler<TestRun_RetrieveByIdCompletedEventArgs> TestRun_RetrieveByIdCompleted {
-            add { gh += value; }
-            remove { gh -= value; }
+            add { testRun_RetrieveByIdCompletedHandler += value; }
+            remove { testRun_RetrieveByIdCompletedHandler -= value; }
         }
         
         public event System.EventHandler<TestRun_RetrieveByTestCaseIdCompletedEventArgs> TestRun_RetrieveByTestCaseIdCompleted {
-            add { gi += value; }
-            remove { gi -= value; }
+            add { testRun_RetrieveByTestCaseIdCompletedHandler += value; }
+            remove { testRun_RetrieveByTestCaseIdCompletedHandler -= value; }
         }
         
         public event System.EventHandler<TestRun_RetrieveAutomatedByIdCompletedEventArgs> TestRun_RetrieveAutomatedByIdCompleted {
-            add { gj += value; }
-            remove { gj -= value; }
+            add { testRun_RetrieveAutomatedByIdCompletedHandler += value; }
+            remove { testRun_RetrieveAutomatedByIdCompletedHandler -= value; }
         }
         
         public event System.EventHandler<TestRun_RetrieveManualByIdCompletedEventArgs> TestRun_RetrieveManualByIdCompleted {
-            add { gk += value; }
-            remove { gk -= value; }
+            add { testRun_RetrieveManualByIdCompletedHandler += value; }
+            remove { testRun_RetrieveManualByIdCompletedHandler -= value; }
         }
         
         public event System.EventHandler<TestRun_SaveCompletedEventArgs> TestRun_SaveCompleted {
-            add { gl += value; }
-            remove { gl -= value; }
+            add { testRun_SaveCompletedHandler += value; }
+            remove { testRun_SaveCompletedHandler -= value; }
         }
         
         public event System.EventHandler<TestSet_AddTestMappingCompletedEventArgs> TestSet_AddTestMappingCompleted {
-            add { gm += value; }
-            remove { gm -= value; }
+            add { testSet_AddTestMappingCompletedHandler += value; }
+            remove { testSet_AddTestMappingCompletedHandler -= value; }
         }
         
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> TestSet_RemoveTestMappingCompleted {
-            add { gn += value; }
-            remove { gn -= value; }
+            add { testSet_RemoveTestMappingCompletedHandler += value; }
+            remove { testSet_RemoveTestMappingCompletedHandler -= value; }
         }
         
         public event System.EventHandler<TestSet_RetrieveTestCaseMappingCompletedEventArgs> TestSet_RetrieveTestCaseMappingCompleted {
-            add { go += value; }
-            remove { go -= value; }
+            add { testSet_RetrieveTestCaseMappingCompletedHandler += value; }
+            remove { testSet_RetrieveTestCaseMappingCompletedHandler -= value; }
         }
         
         public event System.EventHandler<TestSet_CreateCompletedEventArgs> TestSet_CreateCompleted {
-            add { gp += value; }
-            remove { gp -= value; }
+            add { testSet_CreateCompletedHandler += value; }
+            remove { testSet_CreateCompletedHandler -= value; }
         }
         
         public event System.EventHandler<TestSet_CreateFolderCompletedEventArgs> TestSet_CreateFolderCompleted {
-            add { gq += value; }
-            remove { gq -= value; }
+            add { testSet_CreateFolderCompletedHandler += value; }
+            remove { testSet_CreateFolderCompletedHandler -= value; }
         }
         
         public event System.EventHandler<TestSet_CountCompletedEventArgs> TestSet_CountCompleted {
-            add { gr += value; }
-            remove { gr -= value; }
+            add { testSet_CountCompletedHandler += value; }
+            remove { testSet_CountCompletedHandler -= value; }
         }
         
         public event System.EventHandler<TestSet_CountForFolderCompletedEventArgs> TestSet_CountForFolderCompleted {
-            add { gs += value; }
-            remove { gs -= value; }
+            add { testSet_CountForFolderCompletedHandler += value; }
+            remove { testSet_CountForFolderCompletedHandler -= value; }
         }
         
         public event System.EventHandler<TestSet_RetrieveCompletedEventArgs> TestSet_RetrieveCompleted {
-            add { gt += value; }
-            remove { gt -= value; }
+            add { testSet_RetrieveCompletedHandler += value; }
+            remove { testSet_RetrieveCompletedHandler -= value; }
         }
         
         public event System.EventHandler<TestSet_RetrieveByFolderCompletedEventArgs> TestSet_RetrieveByFolderCompleted {
-            add { gu += value; }
-            remove { gu -= value; }
+            add { testSet_RetrieveByFolderCompletedHandler += value; }
+            remove { testSet_RetrieveByFolderCompletedHandler -= value; }
         }
     }
 }

@@ -4,8 +4,6 @@ namespace FenveVan.NorretorImportExport {
     using System.Diagnostics;
     using System.ServiceModel;
 
-    [GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [DebuggerStepThroughAttribute()]
     public partial class SoapServiceClient : ClientBase<NorretorImportExport.ISoapService>, NorretorImportExport.ISoapService {
         
         public void AutomationHost_CreateAsync(NorretorImportExport.RemoteAutomationHost remoteAutomationHost, object userState) {
@@ -47,9 +45,9 @@ namespace FenveVan.NorretorImportExport {
         }
         
         private void OnAutomationHost_UpdateCompleted(object state) {
-            if ((this.AutomationHost_UpdateCompleted != null)) {
+            if ((this.automationHost_UpdateCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.AutomationHost_UpdateCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.automationHost_UpdateCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -96,9 +94,9 @@ namespace FenveVan.NorretorImportExport {
         }
         
         private void OnAutomationHost_DeleteCompleted(object state) {
-            if ((this.AutomationHost_DeleteCompleted != null)) {
+            if ((this.automationHost_DeleteCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.AutomationHost_DeleteCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.automationHost_DeleteCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -146,9 +144,9 @@ namespace FenveVan.NorretorImportExport {
         }
         
         private void OnAutomationEngine_RetrieveByTokenCompleted(object state) {
-            if ((this.AutomationEngine_RetrieveByTokenCompleted != null)) {
+            if ((this.automationEngine_RetrieveByTokenCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.AutomationEngine_RetrieveByTokenCompleted(this, new AutomationEngine_RetrieveByTokenCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.automationEngine_RetrieveByTokenCompletedHandler(this, new AutomationEngine_RetrieveByTokenCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -196,9 +194,9 @@ namespace FenveVan.NorretorImportExport {
         }
         
         private void OnAutomationEngine_RetrieveCompleted(object state) {
-            if ((this.AutomationEngine_RetrieveCompleted != null)) {
+            if ((this.automationEngine_RetrieveCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.AutomationEngine_RetrieveCompleted(this, new AutomationEngine_RetrieveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.automationEngine_RetrieveCompletedHandler(this, new AutomationEngine_RetrieveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -246,9 +244,9 @@ namespace FenveVan.NorretorImportExport {
         }
         
         private void OnAutomationEngine_CreateCompleted(object state) {
-            if ((this.AutomationEngine_CreateCompleted != null)) {
+            if ((this.automationEngine_CreateCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.AutomationEngine_CreateCompleted(this, new AutomationEngine_CreateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.automationEngine_CreateCompletedHandler(this, new AutomationEngine_CreateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -296,9 +294,9 @@ namespace FenveVan.NorretorImportExport {
         }
         
         private void OnAutomationEngine_RetrieveByIdCompleted(object state) {
-            if ((this.AutomationEngine_RetrieveByIdCompleted != null)) {
+            if ((this.automationEngine_RetrieveByIdCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.AutomationEngine_RetrieveByIdCompleted(this, new AutomationEngine_RetrieveByIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.automationEngine_RetrieveByIdCompletedHandler(this, new AutomationEngine_RetrieveByIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -345,9 +343,9 @@ namespace FenveVan.NorretorImportExport {
         }
         
         private void OnAutomationEngine_UpdateCompleted(object state) {
-            if ((this.AutomationEngine_UpdateCompleted != null)) {
+            if ((this.automationEngine_UpdateCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.AutomationEngine_UpdateCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.automationEngine_UpdateCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -396,9 +394,9 @@ namespace FenveVan.NorretorImportExport {
         }
         
         private void OnComponent_RetrieveCompleted(object state) {
-            if ((this.Component_RetrieveCompleted != null)) {
+            if ((this.component_RetrieveCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.Component_RetrieveCompleted(this, new Component_RetrieveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.component_RetrieveCompletedHandler(this, new Component_RetrieveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -447,9 +445,9 @@ namespace FenveVan.NorretorImportExport {
         }
         
         private void OnComponent_RetrieveByIdCompleted(object state) {
-            if ((this.Component_RetrieveByIdCompleted != null)) {
+            if ((this.component_RetrieveByIdCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.Component_RetrieveByIdCompleted(this, new Component_RetrieveByIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.component_RetrieveByIdCompletedHandler(this, new Component_RetrieveByIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -497,9 +495,9 @@ namespace FenveVan.NorretorImportExport {
         }
         
         private void OnComponent_CreateCompleted(object state) {
-            if ((this.Component_CreateCompleted != null)) {
+            if ((this.component_CreateCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.Component_CreateCompleted(this, new Component_CreateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.component_CreateCompletedHandler(this, new Component_CreateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -2,10 +2,6 @@ using System;
 using System.Xml.Serialization;
 using System.Windows.Forms;
 
-using Microsoft.Office.Tools.Word.Extensions;
-using Word = Microsoft.Office.Interop.Word;
-using Office = Microsoft.Office.Core;
-using Microsoft.Office.Tools.Word;
 
 namespace DalriVel
 {

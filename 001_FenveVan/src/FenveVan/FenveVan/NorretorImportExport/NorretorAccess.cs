@@ -22,10 +22,10 @@ namespace FenveVan.NorretorImportExport
 
         private void OnComponent_UpdateCompleted(object state)
         {
-            if ((this.Component_UpdateCompleted != null))
+            if ((this.component_UpdateCompletedHandler != null))
             {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.Component_UpdateCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.component_UpdateCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -83,10 +83,10 @@ namespace FenveVan.NorretorImportExport
         
         private void OnComponent_DeleteCompleted(object state)
         {
-            if ((this.Component_DeleteCompleted != null))
+            if ((this.component_DeleteCompletedHandler != null))
             {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.Component_DeleteCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.component_DeleteCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -144,10 +144,10 @@ namespace FenveVan.NorretorImportExport
         
         private void OnComponent_UndeleteCompleted(object state)
         {
-            if ((this.Component_UndeleteCompleted != null))
+            if ((this.component_UndeleteCompletedHandler != null))
             {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.Component_UndeleteCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.component_UndeleteCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -210,10 +210,10 @@ namespace FenveVan.NorretorImportExport
         
         private void OnBuild_RetrieveByReleaseIdCompleted(object state)
         {
-            if ((this.Build_RetrieveByReleaseIdCompleted != null))
+            if ((this.build_RetrieveByReleaseIdCompletedHandler != null))
             {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.Build_RetrieveByReleaseIdCompleted(this, new Build_RetrieveByReleaseIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.build_RetrieveByReleaseIdCompletedHandler(this, new Build_RetrieveByReleaseIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -275,10 +275,10 @@ namespace FenveVan.NorretorImportExport
         
         private void OnDataSyncSystem_RetrieveCompleted(object state)
         {
-            if ((this.DataSyncSystem_RetrieveCompleted != null))
+            if ((this.dataSyncSystem_RetrieveCompletedHandler != null))
             {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.DataSyncSystem_RetrieveCompleted(this, new DataSyncSystem_RetrieveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.dataSyncSystem_RetrieveCompletedHandler(this, new DataSyncSystem_RetrieveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -336,10 +336,10 @@ namespace FenveVan.NorretorImportExport
         
         private void OnDataSyncSystem_RetrieveByIdCompleted(object state)
         {
-            if ((this.DataSyncSystem_RetrieveByIdCompleted != null))
+            if ((this.dataSyncSystem_RetrieveByIdCompletedHandler != null))
             {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.DataSyncSystem_RetrieveByIdCompleted(this, new DataSyncSystem_RetrieveByIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.dataSyncSystem_RetrieveByIdCompletedHandler(this, new DataSyncSystem_RetrieveByIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -398,10 +398,10 @@ namespace FenveVan.NorretorImportExport
         
         private void OnDataSyncSystem_CreateCompleted(object state)
         {
-            if ((this.DataSyncSystem_CreateCompleted != null))
+            if ((this.dataSyncSystem_CreateCompletedHandler != null))
             {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.DataSyncSystem_CreateCompleted(this, new DataSyncSystem_CreateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.dataSyncSystem_CreateCompletedHandler(this, new DataSyncSystem_CreateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -459,10 +459,10 @@ namespace FenveVan.NorretorImportExport
         
         private void OnDataSyncSystem_UpdateCompleted(object state)
         {
-            if ((this.DataSyncSystem_UpdateCompleted != null))
+            if ((this.dataSyncSystem_UpdateCompletedHandler != null))
             {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.DataSyncSystem_UpdateCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.dataSyncSystem_UpdateCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -50,9 +50,9 @@ namespace FenveVan.NorretorImportExport {
         }
         
         private void OnTestRun_RetrieveAutomatedCompleted(object state) {
-            if ((this.TestRun_RetrieveAutomatedCompleted != null)) {
+            if ((this.testRun_RetrieveAutomatedCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<ISoapService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISoapService>.InvokeAsyncCompletedEventArgs)(state));
-                this.TestRun_RetrieveAutomatedCompleted(this, new TestRun_RetrieveAutomatedCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.testRun_RetrieveAutomatedCompletedHandler(this, new TestRun_RetrieveAutomatedCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -103,9 +103,9 @@ namespace FenveVan.NorretorImportExport {
         }
         
         private void OnTestRun_RetrieveByIdCompleted(object state) {
-            if ((this.TestRun_RetrieveByIdCompleted != null)) {
+            if ((this.testRun_RetrieveByIdCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<ISoapService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISoapService>.InvokeAsyncCompletedEventArgs)(state));
-                this.TestRun_RetrieveByIdCompleted(this, new TestRun_RetrieveByIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.testRun_RetrieveByIdCompletedHandler(this, new TestRun_RetrieveByIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -157,9 +157,9 @@ namespace FenveVan.NorretorImportExport {
         }
         
         private void OnTestRun_RetrieveByTestCaseIdCompleted(object state) {
-            if ((this.TestRun_RetrieveByTestCaseIdCompleted != null)) {
+            if ((this.testRun_RetrieveByTestCaseIdCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<ISoapService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISoapService>.InvokeAsyncCompletedEventArgs)(state));
-                this.TestRun_RetrieveByTestCaseIdCompleted(this, new TestRun_RetrieveByTestCaseIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.testRun_RetrieveByTestCaseIdCompletedHandler(this, new TestRun_RetrieveByTestCaseIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -211,9 +211,9 @@ namespace FenveVan.NorretorImportExport {
         }
         
         private void OnTestRun_RetrieveAutomatedByIdCompleted(object state) {
-            if ((this.TestRun_RetrieveAutomatedByIdCompleted != null)) {
+            if ((this.testRun_RetrieveAutomatedByIdCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<ISoapService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISoapService>.InvokeAsyncCompletedEventArgs)(state));
-                this.TestRun_RetrieveAutomatedByIdCompleted(this, new TestRun_RetrieveAutomatedByIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.testRun_RetrieveAutomatedByIdCompletedHandler(this, new TestRun_RetrieveAutomatedByIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -261,9 +261,9 @@ namespace FenveVan.NorretorImportExport {
         }
         
         private void OnTestRun_RetrieveManualByIdCompleted(object state) {
-            if ((this.TestRun_RetrieveManualByIdCompleted != null)) {
+            if ((this.testRun_RetrieveManualByIdCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<ISoapService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISoapService>.InvokeAsyncCompletedEventArgs)(state));
-                this.TestRun_RetrieveManualByIdCompleted(this, new TestRun_RetrieveManualByIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.testRun_RetrieveManualByIdCompletedHandler(this, new TestRun_RetrieveManualByIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -312,9 +312,9 @@ namespace FenveVan.NorretorImportExport {
         }
         
         private void OnTestRun_SaveCompleted(object state) {
-            if ((this.TestRun_SaveCompleted != null)) {
+            if ((this.testRun_SaveCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<ISoapService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISoapService>.InvokeAsyncCompletedEventArgs)(state));
-                this.TestRun_SaveCompleted(this, new TestRun_SaveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.testRun_SaveCompletedHandler(this, new TestRun_SaveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -365,9 +365,9 @@ namespace FenveVan.NorretorImportExport {
         }
         
         private void OnTestSet_AddTestMappingCompleted(object state) {
-            if ((this.TestSet_AddTestMappingCompleted != null)) {
+            if ((this.testSet_AddTestMappingCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<ISoapService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISoapService>.InvokeAsyncCompletedEventArgs)(state));
-                this.TestSet_AddTestMappingCompleted(this, new TestSet_AddTestMappingCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.testSet_AddTestMappingCompletedHandler(this, new TestSet_AddTestMappingCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -416,9 +416,9 @@ namespace FenveVan.NorretorImportExport {
         }
         
         private void OnTestSet_RemoveTestMappingCompleted(object state) {
-            if ((this.TestSet_RemoveTestMappingCompleted != null)) {
+            if ((this.testSet_RemoveTestMappingCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<ISoapService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISoapService>.InvokeAsyncCompletedEventArgs)(state));
-                this.TestSet_RemoveTestMappingCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.testSet_RemoveTestMappingCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -1,7 +1,5 @@
 namespace FenveVan.NorretorImportExport {
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class SoapServiceClient : System.ServiceModel.ClientBase<ISoapService>, ISoapService {
         private void OnRelease_AddTestMapping2Completed(object state) {
             if ((this.Release_AddTestMapping2Completed != null)) {

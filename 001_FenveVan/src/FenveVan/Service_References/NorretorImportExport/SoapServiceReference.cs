@@ -42,9 +42,9 @@ namespace FenveVan.NorretorImportExport {
         }
         
         private void OnTask_RetrieveTypesCompleted(object state) {
-            if ((this.Task_RetrieveTypesCompleted != null)) {
+            if ((this.taskRetrieveTypesCompleted != null)) {
                 System.ServiceModel.ClientBase<ISoapService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISoapService>.InvokeAsyncCompletedEventArgs)(state));
-                this.Task_RetrieveTypesCompleted(this, new Task_RetrieveTypesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.taskRetrieveTypesCompleted(this, new Task_RetrieveTypesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -91,9 +91,9 @@ namespace FenveVan.NorretorImportExport {
         }
         
         private void OnTask_RetrieveWorkflowFieldsCompleted(object state) {
-            if ((this.Task_RetrieveWorkflowFieldsCompleted != null)) {
+            if ((this.taskRetrieveWorkflowFieldsCompleted != null)) {
                 System.ServiceModel.ClientBase<ISoapService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISoapService>.InvokeAsyncCompletedEventArgs)(state));
-                this.Task_RetrieveWorkflowFieldsCompleted(this, new Task_RetrieveWorkflowFieldsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.taskRetrieveWorkflowFieldsCompleted(this, new Task_RetrieveWorkflowFieldsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -144,9 +144,9 @@ namespace FenveVan.NorretorImportExport {
         }
         
         private void OnTask_RetrieveWorkflowTransitionsCompleted(object state) {
-            if ((this.Task_RetrieveWorkflowTransitionsCompleted != null)) {
+            if ((this.taskRetrieveWorkflowTransitionsCompleted != null)) {
                 System.ServiceModel.ClientBase<ISoapService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISoapService>.InvokeAsyncCompletedEventArgs)(state));
-                this.Task_RetrieveWorkflowTransitionsCompleted(this, new Task_RetrieveWorkflowTransitionsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.taskRetrieveWorkflowTransitionsCompleted(this, new Task_RetrieveWorkflowTransitionsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -197,9 +197,9 @@ namespace FenveVan.NorretorImportExport {
         }
         
         private void OnTask_RetrieveWorkflowCustomPropertiesCompleted(object state) {
-            if ((this.Task_RetrieveWorkflowCustomPropertiesCompleted != null)) {
+            if ((this.taskRetrieveWorkflowCustomPropertiesCompleted != null)) {
                 System.ServiceModel.ClientBase<ISoapService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISoapService>.InvokeAsyncCompletedEventArgs)(state));
-                this.Task_RetrieveWorkflowCustomPropertiesCompleted(this, new Task_RetrieveWorkflowCustomPropertiesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.taskRetrieveWorkflowCustomPropertiesCompleted(this, new Task_RetrieveWorkflowCustomPropertiesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -246,9 +246,9 @@ namespace FenveVan.NorretorImportExport {
         }
         
         private void OnTask_RetrieveFoldersCompleted(object state) {
-            if ((this.Task_RetrieveFoldersCompleted != null)) {
+            if ((this.taskRetrieveFoldersCompleted != null)) {
                 System.ServiceModel.ClientBase<ISoapService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISoapService>.InvokeAsyncCompletedEventArgs)(state));
-                this.Task_RetrieveFoldersCompleted(this, new Task_RetrieveFoldersCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.taskRetrieveFoldersCompleted(this, new Task_RetrieveFoldersCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -294,9 +294,9 @@ namespace FenveVan.NorretorImportExport {
         }
         
         private void OnTask_RetrieveFoldersByParentCompleted(object state) {
-            if ((this.Task_RetrieveFoldersByParentCompleted != null)) {
+            if ((this.taskRetrieveFoldersByParentCompleted != null)) {
                 System.ServiceModel.ClientBase<ISoapService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISoapService>.InvokeAsyncCompletedEventArgs)(state));
-                this.Task_RetrieveFoldersByParentCompleted(this, new Task_RetrieveFoldersByParentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.taskRetrieveFoldersByParentCompleted(this, new Task_RetrieveFoldersByParentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -343,9 +343,9 @@ namespace FenveVan.NorretorImportExport {
         }
         
         private void OnTask_CreateFolderCompleted(object state) {
-            if ((this.Task_CreateFolderCompleted != null)) {
+            if ((this.taskCreateFolderCompleted != null)) {
                 System.ServiceModel.ClientBase<ISoapService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISoapService>.InvokeAsyncCompletedEventArgs)(state));
-                this.Task_CreateFolderCompleted(this, new Task_CreateFolderCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.taskCreateFolderCompleted(this, new Task_CreateFolderCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -392,9 +392,9 @@ namespace FenveVan.NorretorImportExport {
         }
         
         private void OnTask_RetrieveFolderByIdCompleted(object state) {
-            if ((this.Task_RetrieveFolderByIdCompleted != null)) {
+            if ((this.taskRetrieveFolderByIdCompleted != null)) {
                 System.ServiceModel.ClientBase<ISoapService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISoapService>.InvokeAsyncCompletedEventArgs)(state));
-                this.Task_RetrieveFolderByIdCompleted(this, new Task_RetrieveFolderByIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.taskRetrieveFolderByIdCompleted(this, new Task_RetrieveFolderByIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -441,9 +441,9 @@ namespace FenveVan.NorretorImportExport {
         }
         
         private void OnTask_DeleteFolderCompleted(object state) {
-            if ((this.Task_DeleteFolderCompleted != null)) {
+            if ((this.taskDeleteFolderCompleted != null)) {
                 System.ServiceModel.ClientBase<ISoapService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISoapService>.InvokeAsyncCompletedEventArgs)(state));
-                this.Task_DeleteFolderCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.taskDeleteFolderCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -490,9 +490,9 @@ namespace FenveVan.NorretorImportExport {
         }
         
         private void OnTask_UpdateFolderCompleted(object state) {
-            if ((this.Task_UpdateFolderCompleted != null)) {
+            if ((this.taskUpdateFolderCompleted != null)) {
                 System.ServiceModel.ClientBase<ISoapService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISoapService>.InvokeAsyncCompletedEventArgs)(state));
-                this.Task_UpdateFolderCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.taskUpdateFolderCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -1,8 +1,6 @@
 namespace FenveVan.NorretorImportExport {
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class SoapServiceClient : System.ServiceModel.ClientBase<ISoapService>, ISoapService {
         
         private BeginOperationDelegate onBeginConnection_AuthenticateDelegate;

@@ -172,9 +172,9 @@ namespace FenveVan.NorretorImportExport {
         }
 
         private void OnTestRun_CreateForAutomatedTestSetCompleted(object state) {
-            if ((this.TestRun_CreateForAutomatedTestSetCompleted != null)) {
+            if ((this.testRun_CreateForAutomatedTestSetCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<ISoapService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISoapService>.InvokeAsyncCompletedEventArgs)(state));
-                this.TestRun_CreateForAutomatedTestSetCompleted(this, new TestRun_CreateForAutomatedTestSetCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.testRun_CreateForAutomatedTestSetCompletedHandler(this, new TestRun_CreateForAutomatedTestSetCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -223,9 +223,9 @@ namespace FenveVan.NorretorImportExport {
         }
 
         private void OnTestRun_RecordAutomated1Completed(object state) {
-            if ((this.TestRun_RecordAutomated1Completed != null)) {
+            if ((this.testRun_RecordAutomated1CompletedHandler != null)) {
                 System.ServiceModel.ClientBase<ISoapService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISoapService>.InvokeAsyncCompletedEventArgs)(state));
-                this.TestRun_RecordAutomated1Completed(this, new TestRun_RecordAutomated1CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.testRun_RecordAutomated1CompletedHandler(this, new TestRun_RecordAutomated1CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -290,9 +290,9 @@ namespace FenveVan.NorretorImportExport {
         }
 
         private void OnTestRun_RecordAutomated2Completed(object state) {
-            if ((this.TestRun_RecordAutomated2Completed != null)) {
+            if ((this.testRun_RecordAutomated2CompletedHandler != null)) {
                 System.ServiceModel.ClientBase<ISoapService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISoapService>.InvokeAsyncCompletedEventArgs)(state));
-                this.TestRun_RecordAutomated2Completed(this, new TestRun_RecordAutomated2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.testRun_RecordAutomated2CompletedHandler(this, new TestRun_RecordAutomated2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -357,9 +357,9 @@ namespace FenveVan.NorretorImportExport {
         }
 
         private void OnTestRun_RecordAutomated3Completed(object state) {
-            if ((this.TestRun_RecordAutomated3Completed != null)) {
+            if ((this.testRun_RecordAutomated3CompletedHandler != null)) {
                 System.ServiceModel.ClientBase<ISoapService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISoapService>.InvokeAsyncCompletedEventArgs)(state));
-                this.TestRun_RecordAutomated3Completed(this, new TestRun_RecordAutomated3CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.testRun_RecordAutomated3CompletedHandler(this, new TestRun_RecordAutomated3CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -410,9 +410,9 @@ namespace FenveVan.NorretorImportExport {
         }
 
         private void OnTestRun_RetrieveCompleted(object state) {
-            if ((this.TestRun_RetrieveCompleted != null)) {
+            if ((this.testRun_RetrieveCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<ISoapService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISoapService>.InvokeAsyncCompletedEventArgs)(state));
-                this.TestRun_RetrieveCompleted(this, new TestRun_RetrieveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.testRun_RetrieveCompletedHandler(this, new TestRun_RetrieveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -466,9 +466,9 @@ namespace FenveVan.NorretorImportExport {
         }
 
         private void OnTestRun_RetrieveManualCompleted(object state) {
-            if ((this.TestRun_RetrieveManualCompleted != null)) {
+            if ((this.testRun_RetrieveManualCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<ISoapService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISoapService>.InvokeAsyncCompletedEventArgs)(state));
-                this.TestRun_RetrieveManualCompleted(this, new TestRun_RetrieveManualCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.testRun_RetrieveManualCompletedHandler(this, new TestRun_RetrieveManualCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
     }

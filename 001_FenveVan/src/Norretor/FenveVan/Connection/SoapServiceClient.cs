@@ -2,8 +2,6 @@ namespace FenveVan.NorretorImportExport {
     using System;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class SoapServiceClient : System.ServiceModel.ClientBase<ISoapService>, ISoapService {
         
         public void TestCase_RetrieveFoldersByParentAsync(System.Nullable<int> parentTestCaseFolderId, System.Nullable<int> releaseId, object userState) {

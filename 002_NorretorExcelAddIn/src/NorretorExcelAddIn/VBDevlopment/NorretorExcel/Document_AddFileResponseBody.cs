@@ -1,4 +1,4 @@
-namespace NorretorExcelAddIn.NorretorImportExport
+namespace FenveVan.NorretorImportExport
 {
     using System.Runtime.Serialization;
     

@@ -1,4 +1,4 @@
-namespace NorretorExcelAddIn.NorretorImportExport
+namespace FenveVan.NorretorImportExport
 {
     ///<remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]

@@ -45,9 +45,9 @@ namespace FenveVan.NorretorImportExport {
         }
         
         private void OnTask_CreateCompleted(object state) {
-            if ((this.Task_CreateCompleted != null)) {
+            if ((this.taskCreateCompleted != null)) {
                 System.ServiceModel.ClientBase<ISoapService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISoapService>.InvokeAsyncCompletedEventArgs)(state));
-                this.Task_CreateCompleted(this, new Task_CreateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.taskCreateCompleted(this, new Task_CreateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -98,9 +98,9 @@ namespace FenveVan.NorretorImportExport {
         }
         
         private void OnTask_RetrieveCompleted(object state) {
-            if ((this.Task_RetrieveCompleted != null)) {
+            if ((this.taskRetrieveCompleted != null)) {
                 System.ServiceModel.ClientBase<ISoapService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISoapService>.InvokeAsyncCompletedEventArgs)(state));
-                this.Task_RetrieveCompleted(this, new Task_RetrieveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.taskRetrieveCompleted(this, new Task_RetrieveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -151,9 +151,9 @@ namespace FenveVan.NorretorImportExport {
         }
         
         private void OnTask_RetrieveByIdCompleted(object state) {
-            if ((this.Task_RetrieveByIdCompleted != null)) {
+            if ((this.taskRetrieveByIdCompleted != null)) {
                 System.ServiceModel.ClientBase<ISoapService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISoapService>.InvokeAsyncCompletedEventArgs)(state));
-                this.Task_RetrieveByIdCompleted(this, new Task_RetrieveByIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.taskRetrieveByIdCompleted(this, new Task_RetrieveByIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -200,9 +200,9 @@ namespace FenveVan.NorretorImportExport {
         }
         
         private void OnTask_RetrieveForOwnerCompleted(object state) {
-            if ((this.Task_RetrieveForOwnerCompleted != null)) {
+            if ((this.taskRetrieveForOwnerCompleted != null)) {
                 System.ServiceModel.ClientBase<ISoapService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISoapService>.InvokeAsyncCompletedEventArgs)(state));
-                this.Task_RetrieveForOwnerCompleted(this, new Task_RetrieveForOwnerCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.taskRetrieveForOwnerCompleted(this, new Task_RetrieveForOwnerCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -251,9 +251,9 @@ namespace FenveVan.NorretorImportExport {
         }
         
         private void OnTask_RetrieveNewCompleted(object state) {
-            if ((this.Task_RetrieveNewCompleted != null)) {
+            if ((this.taskRetrieveNewCompleted != null)) {
                 System.ServiceModel.ClientBase<ISoapService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISoapService>.InvokeAsyncCompletedEventArgs)(state));
-                this.Task_RetrieveNewCompleted(this, new Task_RetrieveNewCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.taskRetrieveNewCompleted(this, new Task_RetrieveNewCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -302,9 +302,9 @@ namespace FenveVan.NorretorImportExport {
         }
         
         private void OnTask_UpdateCompleted(object state) {
-            if ((this.Task_UpdateCompleted != null)) {
+            if ((this.taskUpdateCompleted != null)) {
                 System.ServiceModel.ClientBase<ISoapService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISoapService>.InvokeAsyncCompletedEventArgs)(state));
-                this.Task_UpdateCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.taskUpdateCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -352,9 +352,9 @@ namespace FenveVan.NorretorImportExport {
         }
         
         private void OnTask_CountCompleted(object state) {
-            if ((this.Task_CountCompleted != null)) {
+            if ((this.taskCountCompleted != null)) {
                 System.ServiceModel.ClientBase<ISoapService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISoapService>.InvokeAsyncCompletedEventArgs)(state));
-                this.Task_CountCompleted(this, new Task_CountCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.taskCountCompleted(this, new Task_CountCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -401,9 +401,9 @@ namespace FenveVan.NorretorImportExport {
         }
         
         private void OnTask_DeleteCompleted(object state) {
-            if ((this.Task_DeleteCompleted != null)) {
+            if ((this.taskDeleteCompleted != null)) {
                 System.ServiceModel.ClientBase<ISoapService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISoapService>.InvokeAsyncCompletedEventArgs)(state));
-                this.Task_DeleteCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.taskDeleteCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -451,9 +451,9 @@ namespace FenveVan.NorretorImportExport {
         }
         
         private void OnTask_RetrieveCommentsCompleted(object state) {
-            if ((this.Task_RetrieveCommentsCompleted != null)) {
+            if ((this.taskRetrieveCommentsCompleted != null)) {
                 System.ServiceModel.ClientBase<ISoapService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISoapService>.InvokeAsyncCompletedEventArgs)(state));
-                this.Task_RetrieveCommentsCompleted(this, new Task_RetrieveCommentsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.taskRetrieveCommentsCompleted(this, new Task_RetrieveCommentsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -501,9 +501,9 @@ namespace FenveVan.NorretorImportExport {
         }
         
         private void OnTask_CreateCommentCompleted(object state) {
-            if ((this.Task_CreateCommentCompleted != null)) {
+            if ((this.taskCreateCommentCompleted != null)) {
                 System.ServiceModel.ClientBase<ISoapService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISoapService>.InvokeAsyncCompletedEventArgs)(state));
-                this.Task_CreateCommentCompleted(this, new Task_CreateCommentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.taskCreateCommentCompleted(this, new Task_CreateCommentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -550,9 +550,9 @@ namespace FenveVan.NorretorImportExport {
         }
         
         private void OnTask_RetrieveStatusesCompleted(object state) {
-            if ((this.Task_RetrieveStatusesCompleted != null)) {
+            if ((this.taskRetrieveStatusesCompleted != null)) {
                 System.ServiceModel.ClientBase<ISoapService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISoapService>.InvokeAsyncCompletedEventArgs)(state));
-                this.Task_RetrieveStatusesCompleted(this, new Task_RetrieveStatusesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.taskRetrieveStatusesCompleted(this, new Task_RetrieveStatusesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

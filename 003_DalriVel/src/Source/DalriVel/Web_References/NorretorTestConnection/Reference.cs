@@ -1,16 +1,16 @@
-namespace DalriVel.NorretorImportExport {
+namespace FenveVan.NorretorImportExport {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class Incident_AddPriorityRequest {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="Incident_AddPriority", Namespace="http://www.branonor.com/NorretorTest/Services/v2.2/", Order=0)]
-        public DalriVel.NorretorImportExport.Incident_AddPriorityRequestBody Body;
+        public FenveVan.NorretorImportExport.Incident_AddPriorityRequestBody Body;
         
         public Incident_AddPriorityRequest() {
         }
         
-        public Incident_AddPriorityRequest(DalriVel.NorretorImportExport.Incident_AddPriorityRequestBody Body) {
+        public Incident_AddPriorityRequest(FenveVan.NorretorImportExport.Incident_AddPriorityRequestBody Body) {
             this.Body = Body;
         }
     }
@@ -21,12 +21,12 @@ namespace DalriVel.NorretorImportExport {
     public class Incident_AddPriorityRequestBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
-        public DalriVel.NorretorImportExport.RemoteIncidentPriority remoteIncidentPriority;
+        public FenveVan.NorretorImportExport.RemoteIncidentPriority remoteIncidentPriority;
         
         public Incident_AddPriorityRequestBody() {
         }
         
-        public Incident_AddPriorityRequestBody(DalriVel.NorretorImportExport.RemoteIncidentPriority remoteIncidentPriority) {
+        public Incident_AddPriorityRequestBody(FenveVan.NorretorImportExport.RemoteIncidentPriority remoteIncidentPriority) {
             this.remoteIncidentPriority = remoteIncidentPriority;
         }
     }
@@ -37,12 +37,12 @@ namespace DalriVel.NorretorImportExport {
     public class Incident_AddPriorityResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="Incident_AddPriorityResponse", Namespace="http://www.branonor.com/NorretorTest/Services/v2.2/", Order=0)]
-        public DalriVel.NorretorImportExport.Incident_AddPriorityResponseBody Body;
+        public FenveVan.NorretorImportExport.Incident_AddPriorityResponseBody Body;
         
         public Incident_AddPriorityResponse() {
         }
         
-        public Incident_AddPriorityResponse(DalriVel.NorretorImportExport.Incident_AddPriorityResponseBody Body) {
+        public Incident_AddPriorityResponse(FenveVan.NorretorImportExport.Incident_AddPriorityResponseBody Body) {
             this.Body = Body;
         }
     }
@@ -53,12 +53,12 @@ namespace DalriVel.NorretorImportExport {
     public class Incident_AddPriorityResponseBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
-        public DalriVel.NorretorImportExport.RemoteIncidentPriority Incident_AddPriorityResult;
+        public FenveVan.NorretorImportExport.RemoteIncidentPriority Incident_AddPriorityResult;
         
         public Incident_AddPriorityResponseBody() {
         }
         
-        public Incident_AddPriorityResponseBody(DalriVel.NorretorImportExport.RemoteIncidentPriority Incident_AddPriorityResult) {
+        public Incident_AddPriorityResponseBody(FenveVan.NorretorImportExport.RemoteIncidentPriority Incident_AddPriorityResult) {
             this.Incident_AddPriorityResult = Incident_AddPriorityResult;
         }
     }
@@ -69,12 +69,12 @@ namespace DalriVel.NorretorImportExport {
     public class Incident_RetrievePrioritiesRequest {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="Incident_RetrievePriorities", Namespace="http://www.branonor.com/NorretorTest/Services/v2.2/", Order=0)]
-        public DalriVel.NorretorImportExport.Incident_RetrievePrioritiesRequestBody Body;
+        public FenveVan.NorretorImportExport.Incident_RetrievePrioritiesRequestBody Body;
         
         public Incident_RetrievePrioritiesRequest() {
         }
         
-        public Incident_RetrievePrioritiesRequest(DalriVel.NorretorImportExport.Incident_RetrievePrioritiesRequestBody Body) {
+        public Incident_RetrievePrioritiesRequest(FenveVan.NorretorImportExport.Incident_RetrievePrioritiesRequestBody Body) {
             this.Body = Body;
         }
     }
@@ -94,12 +94,12 @@ namespace DalriVel.NorretorImportExport {
     public class Incident_RetrievePrioritiesResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="Incident_RetrievePrioritiesResponse", Namespace="http://www.branonor.com/NorretorTest/Services/v2.2/", Order=0)]
-        public DalriVel.NorretorImportExport.Incident_RetrievePrioritiesResponseBody Body;
+        public FenveVan.NorretorImportExport.Incident_RetrievePrioritiesResponseBody Body;
         
         public Incident_RetrievePrioritiesResponse() {
         }
         
-        public Incident_RetrievePrioritiesResponse(DalriVel.NorretorImportExport.Incident_RetrievePrioritiesResponseBody Body) {
+        public Incident_RetrievePrioritiesResponse(FenveVan.NorretorImportExport.Incident_RetrievePrioritiesResponseBody Body) {
             this.Body = Body;
         }
     }
@@ -110,12 +110,12 @@ namespace DalriVel.NorretorImportExport {
     public class Incident_RetrievePrioritiesResponseBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
-        public DalriVel.NorretorImportExport.RemoteIncidentPriority[] Incident_RetrievePrioritiesResult;
+        public FenveVan.NorretorImportExport.RemoteIncidentPriority[] Incident_RetrievePrioritiesResult;
         
         public Incident_RetrievePrioritiesResponseBody() {
         }
         
-        public Incident_RetrievePrioritiesResponseBody(DalriVel.NorretorImportExport.RemoteIncidentPriority[] Incident_RetrievePrioritiesResult) {
+        public Incident_RetrievePrioritiesResponseBody(FenveVan.NorretorImportExport.RemoteIncidentPriority[] Incident_RetrievePrioritiesResult) {
             this.Incident_RetrievePrioritiesResult = Incident_RetrievePrioritiesResult;
         }
     }
@@ -126,12 +126,12 @@ namespace DalriVel.NorretorImportExport {
     public class Incident_RetrieveSeveritiesRequest {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="Incident_RetrieveSeverities", Namespace="http://www.branonor.com/NorretorTest/Services/v2.2/", Order=0)]
-        public DalriVel.NorretorImportExport.Incident_RetrieveSeveritiesRequestBody Body;
+        public FenveVan.NorretorImportExport.Incident_RetrieveSeveritiesRequestBody Body;
         
         public Incident_RetrieveSeveritiesRequest() {
         }
         
-        public Incident_RetrieveSeveritiesRequest(DalriVel.NorretorImportExport.Incident_RetrieveSeveritiesRequestBody Body) {
+        public Incident_RetrieveSeveritiesRequest(FenveVan.NorretorImportExport.Incident_RetrieveSeveritiesRequestBody Body) {
             this.Body = Body;
         }
     }
@@ -151,12 +151,12 @@ namespace DalriVel.NorretorImportExport {
     public class Incident_RetrieveSeveritiesResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="Incident_RetrieveSeveritiesResponse", Namespace="http://www.branonor.com/NorretorTest/Services/v2.2/", Order=0)]
-        public DalriVel.NorretorImportExport.Incident_RetrieveSeveritiesResponseBody Body;
+        public FenveVan.NorretorImportExport.Incident_RetrieveSeveritiesResponseBody Body;
         
         public Incident_RetrieveSeveritiesResponse() {
         }
         
-        public Incident_RetrieveSeveritiesResponse(DalriVel.NorretorImportExport.Incident_RetrieveSeveritiesResponseBody Body) {
+        public Incident_RetrieveSeveritiesResponse(FenveVan.NorretorImportExport.Incident_RetrieveSeveritiesResponseBody Body) {
             this.Body = Body;
         }
     }
@@ -167,12 +167,12 @@ namespace DalriVel.NorretorImportExport {
     public class Incident_RetrieveSeveritiesResponseBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
-        public DalriVel.NorretorImportExport.RemoteIncidentSeverity[] Incident_RetrieveSeveritiesResult;
+        public FenveVan.NorretorImportExport.RemoteIncidentSeverity[] Incident_RetrieveSeveritiesResult;
         
         public Incident_RetrieveSeveritiesResponseBody() {
         }
         
-        public Incident_RetrieveSeveritiesResponseBody(DalriVel.NorretorImportExport.RemoteIncidentSeverity[] Incident_RetrieveSeveritiesResult) {
+        public Incident_RetrieveSeveritiesResponseBody(FenveVan.NorretorImportExport.RemoteIncidentSeverity[] Incident_RetrieveSeveritiesResult) {
             this.Incident_RetrieveSeveritiesResult = Incident_RetrieveSeveritiesResult;
         }
     }
@@ -183,12 +183,12 @@ namespace DalriVel.NorretorImportExport {
     public class Incident_RetrieveTypesRequest {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="Incident_RetrieveTypes", Namespace="http://www.branonor.com/NorretorTest/Services/v2.2/", Order=0)]
-        public DalriVel.NorretorImportExport.Incident_RetrieveTypesRequestBody Body;
+        public FenveVan.NorretorImportExport.Incident_RetrieveTypesRequestBody Body;
         
         public Incident_RetrieveTypesRequest() {
         }
         
-        public Incident_RetrieveTypesRequest(DalriVel.NorretorImportExport.Incident_RetrieveTypesRequestBody Body) {
+        public Incident_RetrieveTypesRequest(FenveVan.NorretorImportExport.Incident_RetrieveTypesRequestBody Body) {
             this.Body = Body;
         }
     }
@@ -208,12 +208,12 @@ namespace DalriVel.NorretorImportExport {
     public class Incident_RetrieveTypesResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="Incident_RetrieveTypesResponse", Namespace="http://www.branonor.com/NorretorTest/Services/v2.2/", Order=0)]
-        public DalriVel.NorretorImportExport.Incident_RetrieveTypesResponseBody Body;
+        public FenveVan.NorretorImportExport.Incident_RetrieveTypesResponseBody Body;
         
         public Incident_RetrieveTypesResponse() {
         }
         
-        public Incident_RetrieveTypesResponse(DalriVel.NorretorImportExport.Incident_RetrieveTypesResponseBody Body) {
+        public Incident_RetrieveTypesResponse(FenveVan.NorretorImportExport.Incident_RetrieveTypesResponseBody Body) {
             this.Body = Body;
         }
     }
@@ -224,12 +224,12 @@ namespace DalriVel.NorretorImportExport {
     public class Incident_RetrieveTypesResponseBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
-        public DalriVel.NorretorImportExport.RemoteIncidentType[] Incident_RetrieveTypesResult;
+        public FenveVan.NorretorImportExport.RemoteIncidentType[] Incident_RetrieveTypesResult;
         
         public Incident_RetrieveTypesResponseBody() {
         }
         
-        public Incident_RetrieveTypesResponseBody(DalriVel.NorretorImportExport.RemoteIncidentType[] Incident_RetrieveTypesResult) {
+        public Incident_RetrieveTypesResponseBody(FenveVan.NorretorImportExport.RemoteIncidentType[] Incident_RetrieveTypesResult) {
             this.Incident_RetrieveTypesResult = Incident_RetrieveTypesResult;
         }
     }
@@ -240,12 +240,12 @@ namespace DalriVel.NorretorImportExport {
     public class Incident_RetrieveStatusesRequest {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="Incident_RetrieveStatuses", Namespace="http://www.branonor.com/NorretorTest/Services/v2.2/", Order=0)]
-        public DalriVel.NorretorImportExport.Incident_RetrieveStatusesRequestBody Body;
+        public FenveVan.NorretorImportExport.Incident_RetrieveStatusesRequestBody Body;
         
         public Incident_RetrieveStatusesRequest() {
         }
         
-        public Incident_RetrieveStatusesRequest(DalriVel.NorretorImportExport.Incident_RetrieveStatusesRequestBody Body) {
+        public Incident_RetrieveStatusesRequest(FenveVan.NorretorImportExport.Incident_RetrieveStatusesRequestBody Body) {
             this.Body = Body;
         }
     }
@@ -265,12 +265,12 @@ namespace DalriVel.NorretorImportExport {
     public class Incident_RetrieveStatusesResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="Incident_RetrieveStatusesResponse", Namespace="http://www.branonor.com/NorretorTest/Services/v2.2/", Order=0)]
-        public DalriVel.NorretorImportExport.Incident_RetrieveStatusesResponseBody Body;
+        public FenveVan.NorretorImportExport.Incident_RetrieveStatusesResponseBody Body;
         
         public Incident_RetrieveStatusesResponse() {
         }
         
-        public Incident_RetrieveStatusesResponse(DalriVel.NorretorImportExport.Incident_RetrieveStatusesResponseBody Body) {
+        public Incident_RetrieveStatusesResponse(FenveVan.NorretorImportExport.Incident_RetrieveStatusesResponseBody Body) {
             this.Body = Body;
         }
     }
@@ -281,12 +281,12 @@ namespace DalriVel.NorretorImportExport {
     public class Incident_RetrieveStatusesResponseBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
-        public DalriVel.NorretorImportExport.RemoteIncidentStatus[] Incident_RetrieveStatusesResult;
+        public FenveVan.NorretorImportExport.RemoteIncidentStatus[] Incident_RetrieveStatusesResult;
         
         public Incident_RetrieveStatusesResponseBody() {
         }
         
-        public Incident_RetrieveStatusesResponseBody(DalriVel.NorretorImportExport.RemoteIncidentStatus[] Incident_RetrieveStatusesResult) {
+        public Incident_RetrieveStatusesResponseBody(FenveVan.NorretorImportExport.RemoteIncidentStatus[] Incident_RetrieveStatusesResult) {
             this.Incident_RetrieveStatusesResult = Incident_RetrieveStatusesResult;
         }
     }
@@ -297,12 +297,12 @@ namespace DalriVel.NorretorImportExport {
     public class Incident_RetrieveWorkflowTransitionsRequest {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="Incident_RetrieveWorkflowTransitions", Namespace="http://www.branonor.com/NorretorTest/Services/v2.2/", Order=0)]
-        public DalriVel.NorretorImportExport.Incident_RetrieveWorkflowTransitionsRequestBody Body;
+        public FenveVan.NorretorImportExport.Incident_RetrieveWorkflowTransitionsRequestBody Body;
         
         public Incident_RetrieveWorkflowTransitionsRequest() {
         }
         
-        public Incident_RetrieveWorkflowTransitionsRequest(DalriVel.NorretorImportExport.Incident_RetrieveWorkflowTransitionsRequestBody Body) {
+        public Incident_RetrieveWorkflowTransitionsRequest(FenveVan.NorretorImportExport.Incident_RetrieveWorkflowTransitionsRequestBody Body) {
             this.Body = Body;
         }
     }
@@ -341,12 +341,12 @@ namespace DalriVel.NorretorImportExport {
     public class Incident_RetrieveWorkflowTransitionsResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="Incident_RetrieveWorkflowTransitionsResponse", Namespace="http://www.branonor.com/NorretorTest/Services/v2.2/", Order=0)]
-        public DalriVel.NorretorImportExport.Incident_RetrieveWorkflowTransitionsResponseBody Body;
+        public FenveVan.NorretorImportExport.Incident_RetrieveWorkflowTransitionsResponseBody Body;
         
         public Incident_RetrieveWorkflowTransitionsResponse() {
         }
         
-        public Incident_RetrieveWorkflowTransitionsResponse(DalriVel.NorretorImportExport.Incident_RetrieveWorkflowTransitionsResponseBody Body) {
+        public Incident_RetrieveWorkflowTransitionsResponse(FenveVan.NorretorImportExport.Incident_RetrieveWorkflowTransitionsResponseBody Body) {
             this.Body = Body;
         }
     }
@@ -357,12 +357,12 @@ namespace DalriVel.NorretorImportExport {
     public class Incident_RetrieveWorkflowTransitionsResponseBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
-        public DalriVel.NorretorImportExport.RemoteWorkflowIncidentTransition[] Incident_RetrieveWorkflowTransitionsResult;
+        public FenveVan.NorretorImportExport.RemoteWorkflowIncidentTransition[] Incident_RetrieveWorkflowTransitionsResult;
         
         public Incident_RetrieveWorkflowTransitionsResponseBody() {
         }
         
-        public Incident_RetrieveWorkflowTransitionsResponseBody(DalriVel.NorretorImportExport.RemoteWorkflowIncidentTransition[] Incident_RetrieveWorkflowTransitionsResult) {
+        public Incident_RetrieveWorkflowTransitionsResponseBody(FenveVan.NorretorImportExport.RemoteWorkflowIncidentTransition[] Incident_RetrieveWorkflowTransitionsResult) {
             this.Incident_RetrieveWorkflowTransitionsResult = Incident_RetrieveWorkflowTransitionsResult;
         }
     }
@@ -373,12 +373,12 @@ namespace DalriVel.NorretorImportExport {
     public class Incident_RetrieveWorkflowFieldsRequest {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="Incident_RetrieveWorkflowFields", Namespace="http://www.branonor.com/NorretorTest/Services/v2.2/", Order=0)]
-        public DalriVel.NorretorImportExport.Incident_RetrieveWorkflowFieldsRequestBody Body;
+        public FenveVan.NorretorImportExport.Incident_RetrieveWorkflowFieldsRequestBody Body;
         
         public Incident_RetrieveWorkflowFieldsRequest() {
         }
         
-        public Incident_RetrieveWorkflowFieldsRequest(DalriVel.NorretorImportExport.Incident_RetrieveWorkflowFieldsRequestBody Body) {
+        public Incident_RetrieveWorkflowFieldsRequest(FenveVan.NorretorImportExport.Incident_RetrieveWorkflowFieldsRequestBody Body) {
             this.Body = Body;
         }
     }
@@ -409,12 +409,12 @@ namespace DalriVel.NorretorImportExport {
     public class Incident_RetrieveWorkflowFieldsResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="Incident_RetrieveWorkflowFieldsResponse", Namespace="http://www.branonor.com/NorretorTest/Services/v2.2/", Order=0)]
-        public DalriVel.NorretorImportExport.Incident_RetrieveWorkflowFieldsResponseBody Body;
+        public FenveVan.NorretorImportExport.Incident_RetrieveWorkflowFieldsResponseBody Body;
         
         public Incident_RetrieveWorkflowFieldsResponse() {
         }
         
-        public Incident_RetrieveWorkflowFieldsResponse(DalriVel.NorretorImportExport.Incident_RetrieveWorkflowFieldsResponseBody Body) {
+        public Incident_RetrieveWorkflowFieldsResponse(FenveVan.NorretorImportExport.Incident_RetrieveWorkflowFieldsResponseBody Body) {
             this.Body = Body;
         }
     }
@@ -425,12 +425,12 @@ namespace DalriVel.NorretorImportExport {
     public class Incident_RetrieveWorkflowFieldsResponseBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
-        public DalriVel.NorretorImportExport.RemoteWorkflowIncidentFields[] Incident_RetrieveWorkflowFieldsResult;
+        public FenveVan.NorretorImportExport.RemoteWorkflowIncidentFields[] Incident_RetrieveWorkflowFieldsResult;
         
         public Incident_RetrieveWorkflowFieldsResponseBody() {
         }
         
-        public Incident_RetrieveWorkflowFieldsResponseBody(DalriVel.NorretorImportExport.RemoteWorkflowIncidentFields[] Incident_RetrieveWorkflowFieldsResult) {
+        public Incident_RetrieveWorkflowFieldsResponseBody(FenveVan.NorretorImportExport.RemoteWorkflowIncidentFields[] Incident_RetrieveWorkflowFieldsResult) {
             this.Incident_RetrieveWorkflowFieldsResult = Incident_RetrieveWorkflowFieldsResult;
         }
     }
@@ -441,12 +441,12 @@ namespace DalriVel.NorretorImportExport {
     public class Release_RetrieveRequest {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="Release_Retrieve", Namespace="http://www.branonor.com/NorretorTest/Services/v2.2/", Order=0)]
-        public DalriVel.NorretorImportExport.Release_RetrieveRequestBody Body;
+        public FenveVan.NorretorImportExport.Release_RetrieveRequestBody Body;
         
         public Release_RetrieveRequest() {
         }
         
-        public Release_RetrieveRequest(DalriVel.NorretorImportExport.Release_RetrieveRequestBody Body) {
+        public Release_RetrieveRequest(FenveVan.NorretorImportExport.Release_RetrieveRequestBody Body) {
             this.Body = Body;
         }
     }
@@ -473,12 +473,12 @@ namespace DalriVel.NorretorImportExport {
     public class Release_RetrieveResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="Release_RetrieveResponse", Namespace="http://www.branonor.com/NorretorTest/Services/v2.2/", Order=0)]
-        public DalriVel.NorretorImportExport.Release_RetrieveResponseBody Body;
+        public FenveVan.NorretorImportExport.Release_RetrieveResponseBody Body;
         
         public Release_RetrieveResponse() {
         }
         
-        public Release_RetrieveResponse(DalriVel.NorretorImportExport.Release_RetrieveResponseBody Body) {
+        public Release_RetrieveResponse(FenveVan.NorretorImportExport.Release_RetrieveResponseBody Body) {
             this.Body = Body;
         }
     }
@@ -489,12 +489,12 @@ namespace DalriVel.NorretorImportExport {
     public class Release_RetrieveResponseBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
-        public DalriVel.NorretorImportExport.RemoteRelease[] Release_RetrieveResult;
+        public FenveVan.NorretorImportExport.RemoteRelease[] Release_RetrieveResult;
         
         public Release_RetrieveResponseBody() {
         }
         
-        public Release_RetrieveResponseBody(DalriVel.NorretorImportExport.RemoteRelease[] Release_RetrieveResult) {
+        public Release_RetrieveResponseBody(FenveVan.NorretorImportExport.RemoteRelease[] Release_RetrieveResult) {
             this.Release_RetrieveResult = Release_RetrieveResult;
         }
     }
@@ -505,12 +505,12 @@ namespace DalriVel.NorretorImportExport {
     public class Release_Retrieve2Request {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="Release_Retrieve2", Namespace="http://www.branonor.com/NorretorTest/Services/v2.2/", Order=0)]
-        public DalriVel.NorretorImportExport.Release_Retrieve2RequestBody Body;
+        public FenveVan.NorretorImportExport.Release_Retrieve2RequestBody Body;
         
         public Release_Retrieve2Request() {
         }
         
-        public Release_Retrieve2Request(DalriVel.NorretorImportExport.Release_Retrieve2RequestBody Body) {
+        public Release_Retrieve2Request(FenveVan.NorretorImportExport.Release_Retrieve2RequestBody Body) {
             this.Body = Body;
         }
     }
@@ -521,7 +521,7 @@ namespace DalriVel.NorretorImportExport {
     public class Release_Retrieve2RequestBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
-        public DalriVel.NorretorImportExport.RemoteFilter[] remoteFilters;
+        public FenveVan.NorretorImportExport.RemoteFilter[] remoteFilters;
         
         [System.Runtime.Serialization.DataMemberAttribute(Order=1)]
         public int startingRow;
@@ -532,7 +532,7 @@ namespace DalriVel.NorretorImportExport {
         public Release_Retrieve2RequestBody() {
         }
         
-        public Release_Retrieve2RequestBody(DalriVel.NorretorImportExport.RemoteFilter[] remoteFilters, int startingRow, int numberOfRows) {
+        public Release_Retrieve2RequestBody(FenveVan.NorretorImportExport.RemoteFilter[] remoteFilters, int startingRow, int numberOfRows) {
             this.remoteFilters = remoteFilters;
             this.startingRow = startingRow;
             this.numberOfRows = numberOfRows;
@@ -545,12 +545,12 @@ namespace DalriVel.NorretorImportExport {
     public class Release_Retrieve2Response {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="Release_Retrieve2Response", Namespace="http://www.branonor.com/NorretorTest/Services/v2.2/", Order=0)]
-        public DalriVel.NorretorImportExport.Release_Retrieve2ResponseBody Body;
+        public FenveVan.NorretorImportExport.Release_Retrieve2ResponseBody Body;
         
         public Release_Retrieve2Response() {
         }
         
-        public Release_Retrieve2Response(DalriVel.NorretorImportExport.Release_Retrieve2ResponseBody Body) {
+        public Release_Retrieve2Response(FenveVan.NorretorImportExport.Release_Retrieve2ResponseBody Body) {
             this.Body = Body;
         }
     }
@@ -561,12 +561,12 @@ namespace DalriVel.NorretorImportExport {
     public class Release_Retrieve2ResponseBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
-        public DalriVel.NorretorImportExport.RemoteRelease[] Release_Retrieve2Result;
+        public FenveVan.NorretorImportExport.RemoteRelease[] Release_Retrieve2Result;
         
         public Release_Retrieve2ResponseBody() {
         }
         
-        public Release_Retrieve2ResponseBody(DalriVel.NorretorImportExport.RemoteRelease[] Release_Retrieve2Result) {
+        public Release_Retrieve2ResponseBody(FenveVan.NorretorImportExport.RemoteRelease[] Release_Retrieve2Result) {
             this.Release_Retrieve2Result = Release_Retrieve2Result;
         }
     }
@@ -577,12 +577,12 @@ namespace DalriVel.NorretorImportExport {
     public class Release_RetrieveByIdRequest {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="Release_RetrieveById", Namespace="http://www.branonor.com/NorretorTest/Services/v2.2/", Order=0)]
-        public DalriVel.NorretorImportExport.Release_RetrieveByIdRequestBody Body;
+        public FenveVan.NorretorImportExport.Release_RetrieveByIdRequestBody Body;
         
         public Release_RetrieveByIdRequest() {
         }
         
-        public Release_RetrieveByIdRequest(DalriVel.NorretorImportExport.Release_RetrieveByIdRequestBody Body) {
+        public Release_RetrieveByIdRequest(FenveVan.NorretorImportExport.Release_RetrieveByIdRequestBody Body) {
             this.Body = Body;
         }
     }
@@ -609,12 +609,12 @@ namespace DalriVel.NorretorImportExport {
     public class Release_RetrieveByIdResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="Release_RetrieveByIdResponse", Namespace="http://www.branonor.com/NorretorTest/Services/v2.2/", Order=0)]
-        public DalriVel.NorretorImportExport.Release_RetrieveByIdResponseBody Body;
+        public FenveVan.NorretorImportExport.Release_RetrieveByIdResponseBody Body;
         
         public Release_RetrieveByIdResponse() {
         }
         
-        public Release_RetrieveByIdResponse(DalriVel.NorretorImportExport.Release_RetrieveByIdResponseBody Body) {
+        public Release_RetrieveByIdResponse(FenveVan.NorretorImportExport.Release_RetrieveByIdResponseBody Body) {
             this.Body = Body;
         }
     }
@@ -625,12 +625,12 @@ namespace DalriVel.NorretorImportExport {
     public class Release_RetrieveByIdResponseBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
-        public DalriVel.NorretorImportExport.RemoteRelease Release_RetrieveByIdResult;
+        public FenveVan.NorretorImportExport.RemoteRelease Release_RetrieveByIdResult;
         
         public Release_RetrieveByIdResponseBody() {
         }
         
-        public Release_RetrieveByIdResponseBody(DalriVel.NorretorImportExport.RemoteRelease Release_RetrieveByIdResult) {
+        public Release_RetrieveByIdResponseBody(FenveVan.NorretorImportExport.RemoteRelease Release_RetrieveByIdResult) {
             this.Release_RetrieveByIdResult = Release_RetrieveByIdResult;
         }
     }
@@ -641,12 +641,12 @@ namespace DalriVel.NorretorImportExport {
     public class Release_UpdateRequest {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="Release_Update", Namespace="http://www.branonor.com/NorretorTest/Services/v2.2/", Order=0)]
-        public DalriVel.NorretorImportExport.Release_UpdateRequestBody Body;
+        public FenveVan.NorretorImportExport.Release_UpdateRequestBody Body;
         
         public Release_UpdateRequest() {
         }
         
-        public Release_UpdateRequest(DalriVel.NorretorImportExport.Release_UpdateRequestBody Body) {
+        public Release_UpdateRequest(FenveVan.NorretorImportExport.Release_UpdateRequestBody Body) {
             this.Body = Body;
         }
     }
@@ -657,12 +657,12 @@ namespace DalriVel.NorretorImportExport {
     public class Release_UpdateRequestBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
-        public DalriVel.NorretorImportExport.RemoteRelease remoteRelease;
+        public FenveVan.NorretorImportExport.RemoteRelease remoteRelease;
         
         public Release_UpdateRequestBody() {
         }
         
-        public Release_UpdateRequestBody(DalriVel.NorretorImportExport.RemoteRelease remoteRelease) {
+        public Release_UpdateRequestBody(FenveVan.NorretorImportExport.RemoteRelease remoteRelease) {
             this.remoteRelease = remoteRelease;
         }
     }
@@ -673,12 +673,12 @@ namespace DalriVel.NorretorImportExport {
     public class Release_UpdateResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="Release_UpdateResponse", Namespace="http://www.branonor.com/NorretorTest/Services/v2.2/", Order=0)]
-        public DalriVel.NorretorImportExport.Release_UpdateResponseBody Body;
+        public FenveVan.NorretorImportExport.Release_UpdateResponseBody Body;
         
         public Release_UpdateResponse() {
         }
         
-        public Release_UpdateResponse(DalriVel.NorretorImportExport.Release_UpdateResponseBody Body) {
+        public Release_UpdateResponse(FenveVan.NorretorImportExport.Release_UpdateResponseBody Body) {
             this.Body = Body;
         }
     }
