@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Reflection;
 
 using Excel = Microsoft.Office.Interop.Excel;
-using NorretorExcelAddIn.NorretorImportExport;
+using FenveVan.NorretorImportExport;
 
 namespace NorretorExcelAddIn
 {
@@ -20,7 +20,7 @@ namespace NorretorExcelAddIn
         /// <param name="norretorImportExport">Service interface</param>
         /// <param name="importState">The import state object</param>
         /// <returns>The number of rows imported</returns>
-        private int ImportTestSets(NorretorImportExport.SoapServiceClient norretorImportExport, ImportState importState)
+        private int ImportTestSets(FenveVan.NorretorImportExport.SoapServiceClient norretorImportExport, ImportState importState)
         {
             Dictionary<int, string> testSetStatusMapping = LoadLookup(importState.LookupWorksheet, "TestSet_Status");
 
@@ -198,7 +198,7 @@ namespace NorretorExcelAddIn
             }
 
             //We need to get any test sets not under folders also
-            ImportTestSetsInFolder(norretorImportExport, null, worksheet, customProperties, fieldColumnMapping, customPropertyMapping, ref rowIndex, maxColumnIndex, ref truncated, errorColumn, ref errorCount, ref artifactCount, ref importCount, testSetStatusMapping, 0);
+            ImportTestSetsInFolder(norretorImportExport, null, worksheet, customProperties, fieldColumnMapping, customPropertyMapping, ref rowIndex, maxColumnIndex, ref truncated, errorColumn, ref errorCount, ref artifactCount, ref importCount, testSetStatusMapping, -1);
             
             // Report any errors back to the user...
             if (errorCount > 0)
@@ -224,7 +224,7 @@ namespace NorretorExcelAddIn
         /// <param name="fieldColumnMapping">Mapping for the standard fields</param>
         /// <param name="customPropertyMapping">Mapping for the custom properties</param>
         /// <param name="statusMapping">Language-specific lookup</param>
-        private void ImportTestSetsInFolder(NorretorImportExport.SoapServiceClient norretorImportExport, int? testSetFolderId, Excel.Worksheet worksheet, RemoteCustomProperty[] customProperties, Dictionary<string, int> fieldColumnMapping, Dictionary<int, int> customPropertyMapping, ref int rowIndex, int maxColumnIndex, ref bool truncated, int errorColumn, ref int errorCount, ref int artifactCount, ref int importCount, Dictionary<int, string> statusMapping, int folderIndentlevel)
+        private void ImportTestSetsInFolder(FenveVan.NorretorImportExport.SoapServiceClient norretorImportExport, int? testSetFolderId, Excel.Worksheet worksheet, RemoteCustomProperty[] customProperties, Dictionary<string, int> fieldColumnMapping, Dictionary<int, int> customPropertyMapping, ref int rowIndex, int maxColumnIndex, ref bool truncated, int errorColumn, ref int errorCount, ref int artifactCount, ref int importCount, Dictionary<int, string> statusMapping, int folderIndentlevel)
         {
             //Get the list of Test Sets for this folder
             RemoteSort sorter = new RemoteSort();

@@ -1,6 +1,5 @@
 using Microsoft.Office.Interop.Excel;
-using Microsoft.Office.Tools;
-using NorretorExcelAddIn.NorretorImportExport;
+using FenveVan.NorretorImportExport;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Reflection;
 using Excel = Microsoft.Office.Interop.Excel;
 using NorretorExcelAddIn.Properties;
-using NorretorExcelAddIn.NorretorImportExport;
+using FenveVan.NorretorImportExport;
 using WinformsWindow = System.Windows.Forms.NativeWindow;
 
 

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using System.Reflection;
 using Microsoft.Office.Interop.Excel;
 using Excel = Microsoft.Office.Interop.Excel;
-using NorretorExcelAddIn.NorretorImportExport;
+using FenveVan.NorretorImportExport;
 using System.Linq;
 
 namespace NorretorExcelAddIn

@@ -7,8 +7,7 @@ using System.Windows.Forms;
 using System.ServiceModel;
 
 using Excel = Microsoft.Office.Interop.Excel;
-using Office = Microsoft.Office.Core;
-using NorretorExcelAddIn.NorretorImportExport;
+using FenveVan.NorretorImportExport;
 
 namespace NorretorExcelAddIn
 {
@@ -22,10 +21,10 @@ namespace NorretorExcelAddIn
         /// <param name="norretorImportExport">The service proxy</param>
         /// <param name="importState">The current import state</param>
         /// <returns>The number of test sets exported</returns>
-        private int ExportTestSets(NorretorImportExport.SoapServiceClient norretorImportExport, ImportState importState)
+        private int ExportTestSets(FenveVan.NorretorImportExport.SoapServiceClient norretorImportExport, ImportState importState)
         {
             Dictionary<int, string> testSetStatuses = LoadLookup(importState.LookupWorksheet, "TestSet_Status");
-            RemoteCustomProperty[] testSetCustomProperties = norretorImportExport.CustomProperty_RetrieveForArtifactType((int)Artifact.ArtifactTypeEnum.TestSet, false);
+            RemoteCustomProperty[] testSetCustomProperties = norretorImportExport.CustomProperty_RetrieveForArtifactType((int)Constants.ArtifactType.TestSet, false);
             RemoteRelease[] releases = norretorImportExport.Release_Retrieve(true);
             Excel.Worksheet excelWorksheet = importState.ExcelWorksheet;
 
