@@ -51,11 +51,6 @@ namespace Microsoft.Office.Interop.Excel
             get { return Cells.Columns; }
         }
 
-        public Range Rows
-        {
-            get { return Cells.Rows; }
-        }
-
         public Range UsedRange
         {
             get

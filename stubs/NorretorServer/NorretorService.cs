@@ -243,7 +243,8 @@ namespace NorretorServer
 
         public RemoteRelease[] Release_Retrieve(bool activeOnly)
         {
-            return Project.Releases.Where(r => !activeOnly || !Project.InactiveReleases.Contains(r.ReleaseId.Value)).ToArray();
+            Store.Project project = Project;
+            return project.Releases.Where(r => !activeOnly || !project.InactiveReleases.Contains(r.ReleaseId.Value)).ToArray();
         }
 
         public RemoteComponent[] Component_Retrieve(bool activeOnly, bool includeDeleted)
