@@ -86,7 +86,7 @@ namespace NorretorExcelAddIn
             //Now see if we have a valid set of headings
             if (!columnHeadings.ContainsKey("IncidentId"))
             {
-                throw new ApplicationException("Unable to find a column heading with name 'Incident #'");
+                throw new ApplicationException("Unable to find a column heading with name 'Inc #'");
             }
             if (!columnHeadings.ContainsKey("Name"))
             {
