@@ -186,6 +186,11 @@ namespace NorretorExcelAddIn
                     }
                     catch (Exception exception)
                     {
+                        if (IsAborted)
+                        {
+                            throw;
+                        }
+
                         // Save to "Error" column
                         Excel.Range errorCell = worksheet.get_Range(worksheet.Cells[rowIndex + 2, errorColumn], Type.Missing);
                         errorCell.Value2 = exception.Message;
@@ -357,12 +362,18 @@ namespace NorretorExcelAddIn
                 }
                 catch (Exception exception)
                 {
+                    if (IsAborted)
+                    {
+                        throw;
+                    }
+
                     // Save to "Error" column
                     Excel.Range errorCell = worksheet.get_Range(worksheet.Cells[rowIndex + 2, errorColumn], Type.Missing);
                     errorCell.Value2 = exception.Message;
 
                     // We need to identify errors somehow			
                     errorCount++;
+                    rowIndex++;
                     continue;
                 }
             }
