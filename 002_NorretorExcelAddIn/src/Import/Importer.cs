@@ -318,6 +318,10 @@ namespace NorretorExcelAddIn
                 }
                 catch (Exception exception)
                 {
+                    if (this.IsAborted)
+                    {
+                        throw;
+                    }
                     //Mention the error in the last column
                     Microsoft.Office.Interop.Excel.Range cell = worksheet.Cells[rowIndex + 2, errorColumn];
                     cell.Value2 = exception.Message;
