@@ -142,9 +142,14 @@ namespace NorretorExcelAddIn
 
                 catch (Exception ex)
                 {
+                    if (IsAborted)
+                    {
+                        throw;
+                    }
                     Excel.Range errorCell = worksheet.Cells[rowNumber + 2, errorColumnNo];
                     errorCell.Value2 = ex.Message;
                     errorCount++;
+                    rowNumber++;
                 }
             }
 
