@@ -308,6 +308,10 @@ namespace NorretorExcelAddIn
                     }
                     catch(Exception exception)
                     {
+                        if (this.IsAborted)
+                        {
+                            throw;
+                        }
                         //Write the error message even on general exception
                         Range errorCell = (Range)worksheet.Cells[rowCount + headerRow, errorColumn];
                         errorCell.Value2 = exception.Message;
