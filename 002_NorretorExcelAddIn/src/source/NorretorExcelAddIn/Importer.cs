@@ -494,6 +494,11 @@ namespace NorretorExcelAddIn
                 }
                 catch (Exception exception)
                 {
+                    if (this.IsAborted)
+                    {
+                        throw;
+                    }
+
                     //Give an error
                     Excel.Range errorCell = excelWorksheet.Cells[row, errorColumn];
                     errorCell.Value2 = exception.Message;
