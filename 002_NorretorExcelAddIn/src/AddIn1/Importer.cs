@@ -197,6 +197,7 @@ namespace NorretorExcelAddIn
 
                         // We need to identify errors somehow			
                         errorCount++;
+                        rowIndex++;
                         continue;
                     }
                 }

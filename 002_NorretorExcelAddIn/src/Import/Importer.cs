@@ -326,6 +326,7 @@ namespace NorretorExcelAddIn
                     Microsoft.Office.Interop.Excel.Range cell = worksheet.Cells[rowIndex + 2, errorColumn];
                     cell.Value2 = exception.Message;
                     errorCount++;
+                    rowIndex++;
                 }
             }
         }

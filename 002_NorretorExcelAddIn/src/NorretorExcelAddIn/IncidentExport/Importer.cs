@@ -316,6 +316,7 @@ namespace NorretorExcelAddIn
                         Range errorCell = (Range)worksheet.Cells[rowCount + headerRow, errorColumn];
                         errorCell.Value2 = exception.Message;
                         importErrors++;
+                        rowCount++;
                     }
                     localRowCount++;
                 }
