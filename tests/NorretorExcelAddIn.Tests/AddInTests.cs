@@ -3,7 +3,7 @@ using Xunit;
 
 namespace NorretorExcelAddIn.Tests
 {
-    /// <summary>Jobs 4 and 5: connect, and import the custom-list values, from the add-in's ribbon</summary>
+    /// <summary>Jobs 4 and 5: connect, and import the custom-list values, from the add-in's ribbon; an abort ends every job</summary>
     public class AddInTests
     {
         [Fact]
@@ -50,6 +50,35 @@ namespace NorretorExcelAddIn.Tests
 
                 Assert.Equal("Unable to find a column heading with name 'Value #'", fixture.Error);
                 Assert.Null(sheet.Cells[3, 2].Value2);
+            }
+        }
+
+        [Theory]
+        [InlineData("Custom Values", false)]
+        [InlineData("Incidents", false)]
+        [InlineData("Test Sets", false)]
+        [InlineData("Test Sets", true)]
+        public void AnAbortAfterTheFirstRowEndsTheRunWithTheAbortError(string sheetName, bool export)
+        {
+            using (Fixture fixture = new Fixture())
+            {
+                TestSetTests.WriteTree(fixture);
+                if (!export)
+                {
+                    fixture.Press(true);
+                    fixture.Open(sheetName);
+                }
+                fixture.AddIn.Importer.ProgressUpdated += (sender, e) =>
+                {
+                    if ((int)e.UserState > 0)
+                    {
+                        fixture.AddIn.Importer.AbortOperation();
+                    }
+                };
+                fixture.Press(export);
+
+                Assert.Equal("Import aborted by user.", fixture.Error);
+                Assert.Null(fixture.Completed);
             }
         }
     }

@@ -16,7 +16,7 @@ namespace NorretorExcelAddIn.Tests
         }
 
         /// <summary>Two folders, one inside the other, a test set in each and one outside any folder</summary>
-        private static Worksheet WriteTree(Fixture fixture)
+        internal static Worksheet WriteTree(Fixture fixture)
         {
             Worksheet sheet = fixture.Open("Test Sets");
             Row(sheet, 3, "Y", "Release 1 Tests", 0);
