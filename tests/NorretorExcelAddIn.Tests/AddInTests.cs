@@ -3,7 +3,7 @@ using Xunit;
 
 namespace NorretorExcelAddIn.Tests
 {
-    /// <summary>Jobs 4 and 5: connect, and import the custom-list values, from the add-in's ribbon; an abort ends every job</summary>
+    /// <summary>Connect, and import the custom-list values, from the add-in's ribbon; an abort ends every import and export</summary>
     public class AddInTests
     {
         [Fact]

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace NorretorExcelAddIn.Tests
 {
-    /// <summary>Job 3: import the incidents, page by page</summary>
+    /// <summary>Import the incidents, page by page</summary>
     public class IncidentTests
     {
         [Fact]

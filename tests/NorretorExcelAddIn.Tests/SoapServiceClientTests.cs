@@ -4,7 +4,7 @@ using Xunit;
 
 namespace NorretorExcelAddIn.Tests
 {
-    /// <summary>Job 6: the service reference's SoapServiceClient against the server stand-in</summary>
+    /// <summary>The service reference's SoapServiceClient against the server stand-in</summary>
     public class SoapServiceClientTests
     {
         [Fact]

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace NorretorExcelAddIn.Tests
 {
-    /// <summary>Jobs 1 and 2: export test sets and folders from the worksheet, import them back</summary>
+    /// <summary>Export test sets and folders from the worksheet, import them back</summary>
     public class TestSetTests
     {
         // Test Sets sheet columns: 1 TX #, 2 Name, 4 Folder, 5 Release Version, 6 Status, 10 Comment, 11 Environment
