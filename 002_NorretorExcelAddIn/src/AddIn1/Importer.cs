@@ -107,21 +107,21 @@ namespace NorretorExcelAddIn
                     try
                     {
                         //Populate the columns, if this is the row they want populated
-                        Excel.Range workSheetRange = worksheet.get_Range(worksheet.Cells[rowIndex + 2, 1], worksheet.Cells[rowIndex + 2, maxColumnIndex]);
+                        Excel.Range workSheetRange = worksheet.get_Range(worksheet.Cells[rowIndex + headerRowIndex, 1], worksheet.Cells[rowIndex + headerRowIndex, maxColumnIndex]);
                         object[,] rowData = (object[,])workSheetRange.Value2;
                         bool tempTruncated = truncated;
                         foreach (var columnMap in fieldColumnMapping)
                         {
-                            int columnIndex2 = columnMap.Value;
+                            int columnIndex = columnMap.Value;
                             string fieldId = columnMap.Key;
                             //See if it's a Folder type (special because the TestSet structure doens't have this)
                             if (fieldId == "Folder")
                             {
-                                rowData[1, columnIndex2] = "Y";
+                                rowData[1, columnIndex] = "Y";
                             }
                             else if (fieldId == "TestSetId")
                             {
-                                rowData[1, columnIndex2] = folder.TestSetFolderId.Value;
+                                rowData[1, columnIndex] = folder.TestSetFolderId.Value;
                             }
                             else
                             {
@@ -135,7 +135,7 @@ namespace NorretorExcelAddIn
                                         if (fieldId == "Name")
                                         {
                                             //Indent the row according to the folder level using the "Name" column
-                                            Excel.Range cell = worksheet.get_Range(worksheet.Cells[rowIndex + 2, columnIndex2], Type.Missing);
+                                            Excel.Range cell = worksheet.get_Range(worksheet.Cells[rowIndex + headerRowIndex, columnIndex], Type.Missing);
                                             cell.IndentLevel = (folder.IndentLevel.Length / 3) - 1;
                                         }
 
@@ -143,19 +143,19 @@ namespace NorretorExcelAddIn
                                         if (fieldId == "Description")
                                         {
                                             //Handle long text truncation
-                                            rowData[1, columnIndex2] = this.CleanTruncateLongText(fieldValue, ref truncated);
+                                            rowData[1, columnIndex] = this.CleanTruncateLongText(fieldValue, ref truncated);
                                         }
                                         else
                                         {
                                             if (property.PropertyType == typeof(string))
                                             {
                                                 //Handle long text truncation
-                                                rowData[1, columnIndex2] = this.CleanTruncateLongText(fieldValue, ref truncated);
+                                                rowData[1, columnIndex] = this.CleanTruncateLongText(fieldValue, ref truncated);
                                             }
                                             else
                                             {
                                                 //Add in the field value
-                                                rowData[1, columnIndex2] = fieldValue;
+                                                rowData[1, columnIndex] = fieldValue;
                                             }
                                         }
                                     }
@@ -169,7 +169,7 @@ namespace NorretorExcelAddIn
                         {
                             // There was a truncation on THIS row
                             // Add "Truncation" in the error column
-                            Excel.Range errorCell = worksheet.get_Range(worksheet.Cells[rowIndex + 2, errorColumn], Type.Missing);
+                            Excel.Range errorCell = worksheet.get_Range(worksheet.Cells[rowIndex + headerRowIndex, errorColumn], Type.Missing);
                             errorCell.Value2 = "This row had data truncated.";
                         }
 
@@ -192,7 +192,7 @@ namespace NorretorExcelAddIn
                         }
 
                         // Save to "Error" column
-                        Excel.Range errorCell = worksheet.get_Range(worksheet.Cells[rowIndex + 2, errorColumn], Type.Missing);
+                        Excel.Range errorCell = worksheet.get_Range(worksheet.Cells[rowIndex + headerRowIndex, errorColumn], Type.Missing);
                         errorCell.Value2 = exception.Message;
 
                         // We need to identify errors somehow			

@@ -88,10 +88,10 @@ namespace NorretorExcelAddIn
                 try
                 {
                     //Get the destination row
-                    Excel.Range rangeFrom = worksheet.Range[worksheet.Cells[rowNumber + 2, 1], worksheet.Cells[rowNumber + 2, columnCount]];
-                    object[,] secondRow = rangeFrom.Value2;
+                    Excel.Range rowRange = worksheet.Range[worksheet.Cells[rowNumber + headerRow, 1], worksheet.Cells[rowNumber + headerRow, columnCount]];
+                    object[,] rowValues = rowRange.Value2;
 
-                    var original = isTruncated;
+                    var wasTruncated = isTruncated;
 
                     //Work through the columns/properties we read
                     foreach (KeyValuePair<string, int> entry in columnDictionary)
@@ -108,22 +108,22 @@ namespace NorretorExcelAddIn
                                 object newItemValue = prop.GetValue(remoteCustomListValue, null);
                                 if (prop.PropertyType == typeof(string))
                                 {
-                                    secondRow[1, columnNumber] = CleanTruncateLongText(newItemValue, ref isTruncated);
+                                    rowValues[1, columnNumber] = CleanTruncateLongText(newItemValue, ref isTruncated);
                                 }
                                 else
                                 {
-                                    secondRow[1, columnNumber] = newItemValue;
+                                    rowValues[1, columnNumber] = newItemValue;
                                 }
                             }
                         }
                     }
 
-                    rangeFrom.Value2 = secondRow;
+                    rowRange.Value2 = rowValues;
 
                     //Show the truncation error
-                    if (isTruncated && !original)
+                    if (isTruncated && !wasTruncated)
                     {
-                        Excel.Range errorCell = worksheet.Cells[rowNumber + 2, errorColumnNo];
+                        Excel.Range errorCell = worksheet.Cells[rowNumber + headerRow, errorColumnNo];
                         errorCell.Value2 = "This row had data truncated.";
                     }
 
@@ -146,7 +146,7 @@ namespace NorretorExcelAddIn
                     {
                         throw;
                     }
-                    Excel.Range errorCell = worksheet.Cells[rowNumber + 2, errorColumnNo];
+                    Excel.Range errorCell = worksheet.Cells[rowNumber + headerRow, errorColumnNo];
                     errorCell.Value2 = ex.Message;
                     errorCount++;
                     rowNumber++;

@@ -41,18 +41,18 @@ namespace NorretorExcelAddIn
             //For the column headings, don't exclude blank rows since may have a completely occupied column
             for (int c = 1; c <= columns; c++)
             {
-                Excel.Range excelCell1 = excelWorksheet.Cells[rowHeadings, c];
-                CheckForHeaderCell(columnHeadings, excelCell1, "TX #", "TestSetId", c);
-                CheckForHeaderCell(columnHeadings, excelCell1, "Test Set Name", "Name", c);
-                CheckForHeaderCell(columnHeadings, excelCell1, "Test Set Description", "Description", c);
-                CheckForHeaderCell(columnHeadings, excelCell1, "Folder", "Folder", c);
-                CheckForHeaderCell(columnHeadings, excelCell1, "Release Version", "ReleaseVersionNumber", c);
-                CheckForHeaderCell(columnHeadings, excelCell1, "Status", "TestSetStatusId", c);
-                CheckForHeaderCell(columnHeadings, excelCell1, "Creator", "CreatorId", c);
-                CheckForHeaderCell(columnHeadings, excelCell1, "Owner", "OwnerId", c);
-                CheckForHeaderCell(columnHeadings, excelCell1, "Planned Date", "PlannedDate", c);
-                CheckForHeaderCell(columnHeadings, excelCell1, "Comment", "Comment", c);
-                CheckForCustomPropHeaderCells(customPropertyMappings, testSetCustomProperties, excelCell1, c);
+                Excel.Range headerCell = excelWorksheet.Cells[rowHeadings, c];
+                CheckForHeaderCell(columnHeadings, headerCell, "TX #", "TestSetId", c);
+                CheckForHeaderCell(columnHeadings, headerCell, "Test Set Name", "Name", c);
+                CheckForHeaderCell(columnHeadings, headerCell, "Test Set Description", "Description", c);
+                CheckForHeaderCell(columnHeadings, headerCell, "Folder", "Folder", c);
+                CheckForHeaderCell(columnHeadings, headerCell, "Release Version", "ReleaseVersionNumber", c);
+                CheckForHeaderCell(columnHeadings, headerCell, "Status", "TestSetStatusId", c);
+                CheckForHeaderCell(columnHeadings, headerCell, "Creator", "CreatorId", c);
+                CheckForHeaderCell(columnHeadings, headerCell, "Owner", "OwnerId", c);
+                CheckForHeaderCell(columnHeadings, headerCell, "Planned Date", "PlannedDate", c);
+                CheckForHeaderCell(columnHeadings, headerCell, "Comment", "Comment", c);
+                CheckForCustomPropHeaderCells(customPropertyMappings, testSetCustomProperties, headerCell, c);
 
                 //Bail out if we've been canceled
                 if (this.IsAborted)
@@ -90,8 +90,8 @@ namespace NorretorExcelAddIn
 
             int exportedArtifacts = 0;
             int exportedErrors = 0;
-            bool unknownWorksheetReached = false;
-            for (int row = rowHeadings + 1; row < excelWorksheet.UsedRange.Rows.Count + 1 && !unknownWorksheetReached; row++)
+            bool endOfDataReached = false;
+            for (int row = rowHeadings + 1; row < excelWorksheet.UsedRange.Rows.Count + 1 && !endOfDataReached; row++)
             {
                 try
                 {
@@ -150,7 +150,7 @@ namespace NorretorExcelAddIn
                                 Excel.Range cell = excelWorksheet.Cells[row, columnIndex];
                                 if (cell == null || cell.Value2 == null) //If it's 'NULL' we've hit the bottom
                                 {
-                                    unknownWorksheetReached = true;
+                                    endOfDataReached = true;
                                     break;
                                 }
 
@@ -278,7 +278,7 @@ namespace NorretorExcelAddIn
                                 Excel.Range cell = excelWorksheet.Cells[row, columnIndex];
                                 if (cell == null || cell.Value2 == null) //If it's 'NULL' we've hit the bottom
                                 {
-                                    unknownWorksheetReached = true;
+                                    endOfDataReached = true;
                                     break;
                                 }
 
@@ -434,7 +434,7 @@ namespace NorretorExcelAddIn
                         //Now export any associated custom properties
                         ExportCustomProperties(set, testSetCustomProperties, rowValues, customPropertyMappings);
 
-                        if (unknownWorksheetReached)
+                        if (endOfDataReached)
                         {
                             //Break out of the loop
                             break;
